@@ -2,7 +2,7 @@ using System.Collections.Generic;
 namespace PABCSystem
 {
     /// <summary>
-    /// A set of T held by value; a set never built is empty.
+    /// A set of T; a set never built is empty, and op_Assign copies the members into new storage.
     /// </summary>
     public struct NewSet<T>
     {
