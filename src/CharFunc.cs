@@ -28,11 +28,9 @@ namespace PABCExtensions
         }
         public bool Contains(int value)
         {
-            var p = true;
-            var f = value;
             // A value such as 300 fails the range test and returns false instead of being
             // truncated to 44 by the byte cast.
-            return f >= 0 && f <= 255 && p && NewSet<byte>.@in((byte)f, this.values);
+            return value >= 0 && value <= 255 && NewSet<byte>.@in((byte)value, this.values);
         }
         protected internal ByteSetChecker()
         {
@@ -60,9 +58,7 @@ namespace PABCExtensions
         /// </summary>
         public bool Contains(long value)
         {
-            var p = true;
-            var f = value;
-            return f >= 0 && f <= 255 && p && NewSet<int>.@in((int)f, this.values);
+            return value >= 0 && value <= 255 && NewSet<int>.@in((int)value, this.values);
         }
         protected internal IntSetChecker()
         {
@@ -86,9 +82,7 @@ namespace PABCExtensions
         }
         public bool Contains(int value)
         {
-            var p = true;
-            var f = value;
-            return f >= 0 && f <= 255 && p && NewSet<byte>.@in((byte)f, this.values);
+            return value >= 0 && value <= 255 && NewSet<byte>.@in((byte)value, this.values);
         }
         protected internal ByteSetValidator()
         {
@@ -115,9 +109,7 @@ namespace PABCExtensions
         /// </summary>
         public bool Contains(int value)
         {
-            var p = true;
-            var f = value;
-            return f >= 0 && f <= 255 && p && NewSet<long>.@in((long)f, this.values);
+            return value >= 0 && value <= 255 && NewSet<long>.@in((long)value, this.values);
         }
         protected internal LongSetChecker()
         {
