@@ -109,7 +109,7 @@ namespace PABCExtensions
         /// </summary>
         public bool Contains(int value)
         {
-            return value >= 0 && value <= 255 && NewSet<long>.@in((long)value, this.values);
+            return value >= 0 && value <= 255 && NewSet<long>.@in(value, this.values);
         }
         protected internal LongSetChecker()
         {
